@@ -20,7 +20,6 @@ public class Multires : MonoBehaviour
 				// 0.6*1.778 ≈ 1.067, so an 800x480 layout stretches to wider aspects. Screen size
 				// was read before the orientation change.
 				float ratex = this.transform.localScale.x * 480.0f / 800.0f * screenx / screeny;
-				float ratex2 = this.transform.localScale.y * 800.0f / 480.0f * screenx / screeny;
 				this.transform.localScale = new Vector3 (ratex, this.transform.localScale.y, this.transform.localScale.z);
 				// Same factor moves x position, keeping sprite placement proportional.
 				float ratep = this.transform.localPosition.x * 480.0f / 800.0f * screenx / screeny;
