@@ -14,7 +14,6 @@ public class Multires : MonoBehaviour
 				float screeny = Screen.height;
 				Screen.orientation = ScreenOrientation.LandscapeLeft;
 				render = (SpriteRenderer)this.gameObject.GetComponent<SpriteRenderer>().GetComponent<Renderer>();
-				Vector3 screenx2 = Camera.main.WorldToScreenPoint (render.transform.localScale);
 				
 				// Scales x by (480/800)*(screen aspect): on a 1920x1080 screen, scale 1 becomes
 				// 0.6*1.778 ≈ 1.067, so an 800x480 layout stretches to wider aspects. Screen size

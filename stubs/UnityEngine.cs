@@ -35,10 +35,4 @@ namespace UnityEngine
 	public class Renderer : Component { }
 	public class SpriteRenderer : Renderer { }
 	public class MonoBehaviour : Component { }
-
-	public class Camera
-	{
-		public static Camera main = new ();
-		public Vector3 WorldToScreenPoint (Vector3 point) => point;
-	}
 }
